@@ -14,7 +14,7 @@ namespace telnedor.Services
 {
     public static class Http_API
     {
-        static string BaseUrl = "https://complaints.example/mapp/";
+        public static string BaseUrl = "https://complaints.example/mapp/";
 
         public static async Task<List<KeyValueObj>> Get_Primary_Complaint_Type()
         {
