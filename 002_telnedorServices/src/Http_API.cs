@@ -87,6 +87,7 @@ namespace telnedor.Services
             }
             catch (Exception)
             {
+                throw;
             }
             return result;
         }

@@ -46,9 +46,9 @@ namespace telnedor.Services.Tests
         }
 
         [Fact]
-        public async Task UploadFile_of_a_missing_path_returns_empty()
+        public async Task UploadFile_of_a_missing_path_throws()
         {
-            Assert.Equal("", await Http_API.UploadFile(Path.Combine(service.Folder, "missing.jpg")));
+            await Assert.ThrowsAsync<FileNotFoundException>(() => Http_API.UploadFile(Path.Combine(service.Folder, "missing.jpg")));
         }
 
         [Fact]
